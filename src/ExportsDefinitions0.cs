@@ -7,7 +7,7 @@ internal static class ExportsDefinitions0
 {
 	internal static IEnumerable<ExportDefinition> qd(ComposablePartDefinition partDefinition)
 	{
-        // The eight arrays below run in parallel. Entry i of each one describes the same toggle,
+        // The seven arrays below run in parallel. Entry i of each one describes the same toggle,
         // so all must keep 15 entries in the same order. Add, remove or reorder an entry in every
         // array together, or toggles will pick up another toggle's name, preference or
         // dependencies.
