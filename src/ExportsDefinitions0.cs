@@ -271,14 +271,14 @@ internal static class ExportsDefinitions0
         return new ExportDefinition[] { CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Providers.DAQmx.ViewModel.Internal.IConfigurationViewModelProvider", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Providers.DAQmx.ViewModel.Internal.IConfigurationViewModelProvider"), "Accessors", 33554498)) };
     }
 
+    /// <summary>
+    /// The step from the previous method is 3 here as well. Keep the value exactly as it is.
+    /// </summary>
     internal static IEnumerable<ExportDefinition> rf(ComposablePartDefinition partDefinition)
 	{
         return new ExportDefinition[] { CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Providers.DAQmx.ViewModel.Internal.IConfigurationViewModelProvider", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Providers.DAQmx.ViewModel.Internal.IConfigurationViewModelProvider"), "Accessors", 33554501)) };
     }
 
-    /// <summary>
-    /// The step from the previous method is 3 here as well. Keep the value exactly as it is.
-    /// </summary>
     internal static IEnumerable<ExportDefinition> rg(ComposablePartDefinition partDefinition)
 	{
         return new ExportDefinition[] { CachingStub0.CreateExportDefinition(partDefinition, StandardDictionaryGeneratorStub.d("ContractName", "NationalInstruments.Lumberjack.Providers.DAQmx.ViewModel.Internal.IConfigurationViewModelProvider", "Metadata", StandardDictionaryGeneratorStub.b("ExportTypeIdentity", "NationalInstruments.Lumberjack.Providers.DAQmx.ViewModel.Internal.IConfigurationViewModelProvider"), "Accessors", 33554503)) };
